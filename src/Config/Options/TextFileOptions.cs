@@ -1,0 +1,49 @@
+namespace ValdaRix.Config.Options
+{
+    /// <summary>
+    /// Works like XmlFileOptions: nothing is loaded from the file, every read misses, and every
+    /// write or export throws NotSupportedException.
+    /// </summary>
+    public class TextFileOptions : IOptionRepository
+    {
+        public TextFileOptions(string filePath)
+        {
+            Load(filePath);
+        }
+
+        private void Load(string filePath)
+        {
+
+        }
+
+        /// <summary>
+        /// Always reports that the option is missing, so OptionService.GetOption over this
+        /// repository always throws.
+        /// </summary>
+        public bool TryGetOption(string sectionName, string optionName, out object optionValue)
+        {
+            optionValue = null;
+            return false;
+        }
+
+        public void SetOption(string sectionName, string optionName, object optionValue)
+        {
+            throw new System.NotSupportedException();
+        }
+
+        public void ExportToXml(string filePath)
+        {
+            throw new System.NotSupportedException();
+        }
+
+        public void ImportFromXml(string filePath)
+        {
+            throw new System.NotSupportedException();
+        }
+
+        public void Save()
+        {
+            throw new System.NotSupportedException();
+        }
+    }
+}

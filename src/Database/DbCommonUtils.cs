@@ -77,19 +77,19 @@ namespace ValdaRix.Database
                     // used to end other clauses, but it is never returned.
                     switch (i)
                     {
-                        case (int)SqlQueryConstants.ClausePositions.Select:
+                        case (int)SqlQueryConstants.ClauseTypes.SelectClause:
                             selectComponents = components;
                             break;
                 
-                        case (int)SqlQueryConstants.ClausePositions.From:
+                        case (int)SqlQueryConstants.ClauseTypes.FromClause:
                             fromComponents = components;
                             break;
 
-                        case (int)SqlQueryConstants.ClausePositions.Where:
+                        case (int)SqlQueryConstants.ClauseTypes.WhereClause:
                             whereComponents = components;
                             break;
 
-                        case (int)SqlQueryConstants.ClausePositions.Order:
+                        case (int)SqlQueryConstants.ClauseTypes.OrderClause:
                             orderComponents = components;
                             break;
                     }

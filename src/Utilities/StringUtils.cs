@@ -5,7 +5,7 @@ using System.Diagnostics;
 
 namespace ValdaRix.Utilities
 {
-    public class StringUtils
+    public static class StringUtils
     {
         [DllImport("shlwapi.dll ", EntryPoint = "PathAppend")]
         private static extern uint _PathAppend(System.Text.StringBuilder pszPath, string pszMore);
@@ -38,7 +38,7 @@ namespace ValdaRix.Utilities
             }
         }
 
-        public static bool EqualsIgnoreCase(string s1, string s2)
+        public static bool EqualsIgnoreCase(this string s1, string s2)
         {
             // Two nulls compare equal, and null never equals a non-null string. The comparison is
             // ordinal, with no culture rules.

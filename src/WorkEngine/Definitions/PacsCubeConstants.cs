@@ -68,7 +68,7 @@ namespace ValdaRix.WorkEngine.Definitions
             // stored. A null code makes GetString throw; that is caught, and null is returned.
             try
             {
-                JobStatus = global::ValdaRix.WorkEngine.Definitions.LocalizedJobStatusStrings.ResourceManager.GetString(MyJobStatus);
+                JobStatus = global::ValdaRix.LocalizedJobStatusStrings.ResourceManager.GetString(MyJobStatus);
             }
             catch (System.Exception)
             {

@@ -1,6 +1,6 @@
 using System;
 
-using ValdaRix.Config.Constants;
+using ValdaRix.Config.Definitions;
 
 namespace ValdaRix.Config.Definitions.OptionNames
 {

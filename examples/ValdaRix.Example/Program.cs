@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using ValdaRix.Config;
 using ValdaRix.Database;
 using ValdaRix.WorkEngine.Definitions;
 
@@ -23,6 +25,13 @@ namespace ValdaRix.Example
             DbCommonUtils.SimpleParseSelectStatement("SELECT id, name FROM CubeLog WHERE stat = 'New' AND cpys > 1 ORDER BY id",
                                                      out select, out from, out where, out order);
             Console.WriteLine("WHERE conditions: " + string.Join(" | ", where));
+
+            OptionsDictionary.WriteRegistry(@"SOFTWARE\ValdaRix\Example", "Port", 5432);
+            Console.WriteLine("Registry option Port: {0}", OptionsDictionary.ReadRegistry(@"SOFTWARE\ValdaRix\Example\Port", OptionsDictionary.RootKeyEnum.LocalMachine));
+
+            string iniFile = Path.Combine(Path.GetTempPath(), "valdarix-example.ini");
+            PrivateProfile.WriteINIString(iniFile, "Server", "Host", "db1");
+            Console.WriteLine("INI value Server/Host: {0}", PrivateProfile.GetINIString(iniFile, "Server", "Host", "(missing)"));
 
             Console.WriteLine("Job status {0}: {1}", PacsCubeJobStatus.SRMoving, PacsCubeJobStatus.GetJobStatusDescription(PacsCubeJobStatus.SRMoving));
         }

@@ -275,7 +275,7 @@ namespace ValdaRix.Config.Options
                 {
                     // Bools are stored as the strings "True" and "False", which load turns back
                     // into bool on a case-insensitive match.
-                    r.SetValue(optionName, optionValue, Microsoft.Win32.RegistryValueKind.String);
+                    r.SetValue(optionName, optionValue.ToString(), Microsoft.Win32.RegistryValueKind.String);
                 }
                 else if (optionType == typeof(int))
                 {

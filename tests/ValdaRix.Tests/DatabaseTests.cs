@@ -10,6 +10,11 @@ namespace ValdaRix.Tests
 {
     public class DatabaseTests
     {
+        public static readonly TheoryData<string> Providers = new TheoryData<string>
+        {
+            DataProviderNames.MySql, DataProviderNames.Odbc, DataProviderNames.Oracle, DataProviderNames.PostgreSql, DataProviderNames.SqlClient
+        };
+
         [Fact]
         public void GetConnectionStringBuildsProviderString()
         {
@@ -20,11 +25,7 @@ namespace ValdaRix.Tests
         }
 
         [Theory]
-        [InlineData(DataProviderNames.MySql)]
-        [InlineData(DataProviderNames.Odbc)]
-        [InlineData(DataProviderNames.Oracle)]
-        [InlineData(DataProviderNames.PostgreSql)]
-        [InlineData(DataProviderNames.SqlClient)]
+        [MemberData(nameof(Providers))]
         public void ConnectionStringParsesBackToItsValues(string provider)
         {
             string built;
@@ -41,11 +42,7 @@ namespace ValdaRix.Tests
         }
 
         [Theory]
-        [InlineData(DataProviderNames.MySql)]
-        [InlineData(DataProviderNames.Odbc)]
-        [InlineData(DataProviderNames.Oracle)]
-        [InlineData(DataProviderNames.PostgreSql)]
-        [InlineData(DataProviderNames.SqlClient)]
+        [MemberData(nameof(Providers))]
         public void MissingUserOrTextFails(string provider)
         {
             string built;

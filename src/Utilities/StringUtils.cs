@@ -11,7 +11,7 @@ namespace ValdaRix.Utilities
         private static extern uint _PathAppend(System.Text.StringBuilder pszPath, string pszMore);
 
         /// <summary>
-        /// Joins the paths through the Windows shell API, so this only runs on Windows.
+        /// Joins the paths through the Windows shell API; under Mono, through the stand-in in stubs/.
         /// </summary>
         public static string PathAppend(string Path1, string Path2)
         {

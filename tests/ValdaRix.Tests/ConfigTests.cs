@@ -170,6 +170,8 @@ namespace ValdaRix.Tests
             Assert.Throws<Exception>(() => options.GetInt32("Host"));
             Assert.Throws<Exception>(() => options.GetBool("Missing"));
             Assert.Null(options["Missing"]);
+            Assert.Equal("db1", options[options.GetKeyList().IndexOf("Host")]);
+            Assert.Throws<Exception>(() => options[options.Count]);
 
             options["Port"] = 6000;
             options["Enabled"] = "false";

@@ -58,7 +58,7 @@ namespace ValdaRix.Config
 		{
 			try
 			{
-				m_Options = new SortedList();
+				m_Options = new SortedList(StringComparer.OrdinalIgnoreCase);
 				m_PrefixLevel = PrefixLevelEnum.Full;
 				m_DataLoaded = false;
 			}

@@ -5,6 +5,8 @@ using System.Linq;
 using Microsoft.Win32;
 using RegistryOptions = ValdaRix.Config.Options.RegistryOptions;
 using ValdaRix.Config;
+using ValdaRix.Config.Definitions;
+using ValdaRix.Config.Definitions.OptionNames;
 using ValdaRix.Config.Options;
 using ValdaRix.Utilities;
 using Xunit;
@@ -69,6 +71,8 @@ namespace ValdaRix.Tests
             Assert.Equal(5432, Option(options, _section, "Port"));
             Assert.Equal(AppGuid, Option(options, _section, "AppGUID"));
 
+            options.SetOption(_section.ToUpper(), "Port", 5433);
+            Assert.Equal(5433, Option(options, _section, "Port"));
             options.SetOption(_section, "Retries", 3);
             Assert.Equal(3, Option(new RegistryOptions(), _section, "Retries"));
 
@@ -104,7 +108,7 @@ namespace ValdaRix.Tests
             Assert.False(options.TryGetOption(_section, "Missing", out value));
             Assert.Throws<ArgumentException>(() => options.SetOption("no such section", "Host", "x"));
             Assert.Throws<ArgumentException>(() => options.SetOption(_section, "Host", 5L));
-            Assert.Throws<FileNotFoundException>(() => options.ImportFromXml(_file + ".missing"));
+            Assert.Equal(_file + ".missing", Assert.Throws<FileNotFoundException>(() => options.ImportFromXml(_file + ".missing")).FileName);
         }
 
         [Fact]
@@ -127,12 +131,14 @@ namespace ValdaRix.Tests
         [Fact]
         public void OptionsDictionaryLoadsTypedOptions()
         {
+            // The singleton keeps the default Full level: names are the key paths as the definitions write them
+            string broker = "broker" + Guid.NewGuid().ToString("N");
+            OptionsDictionary.WriteRegistry(Results.FULL_REG_KEY, PacsCubeOptionShortNames.BROKER_HOST, broker);
             OptionsDictionary options = OptionsDictionary.GetSingleton();
-            options.PrefixLevel = OptionsDictionary.PrefixLevelEnum.Product;
             options.LoadProduct("ValdaRix", _product);
 
-            string settings = _product + @"\" + _section + @"\";
-            Assert.Equal("1.0", options.GetString(_product + @"\Version"));
+            string settings = _productKey + @"\" + _section + @"\";
+            Assert.Equal("1.0", options.GetString(_productKey + @"\Version"));
             Assert.True(options.GetBool(settings + "Enabled"));
             Assert.Equal(5432, options.GetInt32(settings + "Port"));
             Assert.Equal(new[] { "a", "b" }, options.GetStringArray(settings + "Names"));
@@ -141,7 +147,11 @@ namespace ValdaRix.Tests
             Assert.Equal(-1, OptionsDictionary.SafeGetOptionInt32(settings + "Host", -1));
             Assert.Equal("none", OptionsDictionary.SafeGetOptionString(settings + "Missing", "none"));
 
-            Assert.Throws<Exception>(() => options.PrefixLevel = OptionsDictionary.PrefixLevelEnum.Full);
+            options.LoadCompany("ValdaRix");
+            Assert.Equal(broker, OptionsDictionary.SafeGetOptionString(Results.BrokerHost, "dflt"));
+            OptionsDictionary.DeleteRegistryKeyValue(Results.FULL_REG_KEY, PacsCubeOptionShortNames.BROKER_HOST);
+
+            Assert.Throws<Exception>(() => options.PrefixLevel = OptionsDictionary.PrefixLevelEnum.Product);
         }
 
         [Theory]

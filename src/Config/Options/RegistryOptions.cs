@@ -303,9 +303,9 @@ namespace ValdaRix.Config.Options
                 }
 
                 // keep the cache in sync
-                if (_options.Exists(o => o.SectionName == sectionName && o.OptionName == optionName))
+                if (_options.Exists(o => o.SectionName.EqualsIgnoreCase(sectionName) && o.OptionName.EqualsIgnoreCase(optionName)))
                 {
-                    var option = _options.First(o => o.SectionName == sectionName && o.OptionName == optionName);
+                    var option = _options.First(o => o.SectionName.EqualsIgnoreCase(sectionName) && o.OptionName.EqualsIgnoreCase(optionName));
                     option.Value = optionValue;
                 }
                 else
@@ -400,7 +400,7 @@ namespace ValdaRix.Config.Options
         {
             if (!File.Exists(filePath))
             {
-                throw new FileNotFoundException("XML file not found.", "filePath");
+                throw new FileNotFoundException("XML file not found.", filePath);
             }
 
             // Prohibiting DTDs and using no resolver stops the imported file from pulling in

@@ -67,7 +67,7 @@ namespace ValdaRix.Tests
         }
 
         [Fact]
-        public void RecipientsStartEmpty()
+        public void RecipientsStartEmptyWithTheirType()
         {
             var user = new UserRecipient();
             var organization = new OrganizationRecipient();
@@ -75,7 +75,7 @@ namespace ValdaRix.Tests
             Assert.Equal("", user.Email);
             Assert.Equal(RecipientTypeEnum.EndUser, user.RecipientType);
             Assert.Equal("", organization.DisplayName);
-            Assert.Equal(RecipientTypeEnum.EndUser, organization.RecipientType);
+            Assert.Equal(RecipientTypeEnum.Organization, organization.RecipientType);
         }
     }
 }

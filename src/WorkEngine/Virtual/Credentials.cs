@@ -84,8 +84,7 @@ namespace ValdaRix.WorkEngine.Virtual
     }
 
     /// <summary>
-    /// Strings start empty like in UserRecipient, but RecipientType is not set, so it keeps the
-    /// enum's default value.
+    /// Strings start empty like in UserRecipient, and the type is Organization.
     /// </summary>
     public class OrganizationRecipient : Recipient
     {
@@ -96,6 +95,7 @@ namespace ValdaRix.WorkEngine.Virtual
             DisplayName = "";
             DisplayAddress = "";
             Email = "";
+            RecipientType = RecipientTypeEnum.Organization;
             NationalProviderIdentifier = "";
             MedicalSpecialty = "";
             Phone = "";

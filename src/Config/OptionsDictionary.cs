@@ -392,10 +392,10 @@ namespace ValdaRix.Config
 			// Only the last segment of OptionName is used as the registry value name; any path in
 			// it is ignored.
 			string sValueName = GetOptionShortName(OptionName);
+			RegistryKey MyBaseKey = null;
+			RegistryKey MyMainKey = null;
 			try
 			{
-				RegistryKey MyBaseKey = null;
-				RegistryKey MyMainKey = null;
 				if (MyRootKey == RootKeyEnum.LocalMachine)
 				{
 					MyBaseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
@@ -431,6 +431,14 @@ namespace ValdaRix.Config
 			{
 				Trace.WriteLine("Error reading Registry. Key = '" + FullKeyPath + "', Option = '" + sValueName + "'. " + ex.Message);
 				_LastException = ex;
+			}
+			finally
+			{
+				if (MyMainKey != null)
+				{
+					MyMainKey.Close();
+					MyMainKey = null;
+				}
 			}
 			// Returns the raw registry value, for example the text "True" rather than the cached
 			// bool. It is null if the key or value is missing or the add failed.
@@ -769,10 +777,10 @@ namespace ValdaRix.Config
 		//------------------------------------------------------------------------------
 		public static void WriteRegistry(string Key, string Name, object Value, RootKeyEnum MyRootKey)
 		{
+			RegistryKey rkBase = null;
+			RegistryKey sk = null;
 			try
 			{
-				RegistryKey rkBase = null;
-				RegistryKey sk = null;
 				if (MyRootKey == RootKeyEnum.LocalMachine)
 				{
 					rkBase = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
@@ -817,14 +825,20 @@ namespace ValdaRix.Config
 						// text and loads back as a string.
 						sk.SetValue(Name, Value.ToString());
 					}
-
-					sk.Close();
 				}
 			}
 			catch (Exception ex)
 			{
 				Trace.WriteLine("Error writing to Registry. Key = '" + Key + "', Name = '" + Name + "'. " + ex.Message);
 				_LastException = ex;
+			}
+			finally
+			{
+				if (sk != null)
+				{
+					sk.Close();
+					sk = null;
+				}
 			}
 
 		}
@@ -1022,14 +1036,14 @@ namespace ValdaRix.Config
 				sValType = OptionValue.GetType().Name;
 			}
 
-			// An existing entry is replaced, so a later load of the same name overwrites the
-			// earlier value.
-			bool bOptionExists = m_Options.Contains(OptionName);
-
 			// REG_DWORD values arrive as Int32 and are kept as numbers. This test runs before the
 			// text check, so a number is never read as a Boolean.
 			lock (_ClassLock)
 			{
+				// An existing entry is replaced, so a later load of the same name overwrites the
+				// earlier value.
+				bool bOptionExists = m_Options.Contains(OptionName);
+
 				//---------------------------------------------------------------------------
 				// May have multiple trues so check for DWORD
 				//---------------------------------------------------------------------------

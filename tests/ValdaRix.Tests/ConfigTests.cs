@@ -65,6 +65,10 @@ namespace ValdaRix.Tests
         [Fact]
         public void RegistryOptionsLoadsSetsAndRoundTripsXml()
         {
+            string[] owners = { "one", "two" };
+            foreach (string owner in owners)
+                using (RegistryKey key = Registry.LocalMachine.CreateSubKey(_productKey + @"\" + owner + @"\shared" + _section))
+                    key.SetValue("Host", owner);
             var options = new RegistryOptions();
             Assert.Equal("db1", Option(options, _section.ToUpper(), "host"));
             Assert.Equal(true, Option(options, _section, "Enabled"));
@@ -94,6 +98,12 @@ namespace ValdaRix.Tests
             object value;
             Assert.True(options.QueryValueLocalMachine(_productKey + @"\" + _section, "Host", out value));
             Assert.Equal("db1", value);
+            // keys that share their last name keep their own values through Save
+            foreach (string owner in owners)
+            {
+                Assert.True(options.QueryValueLocalMachine(_productKey + @"\" + owner + @"\shared" + _section, "Host", out value));
+                Assert.Equal(owner, value);
+            }
             Assert.True(options.QueryValueLocalMachine32(_productKey, "Version", out value));
             Assert.Equal("1.0", value);
             Assert.True(options.QueryValueNamesLocalMachine(_productKey, out value));

@@ -54,6 +54,7 @@ namespace ValdaRix.Tests
             Assert.Equal(@"SOFTWARE\ValdaRix\PacsCube\Settings\PacsCubePub\Verbose", PacsCubePub.Verbose);
             Assert.Equal(@"SOFTWARE\ValdaRix\PacsCube\Settings\DCSTask\ServiceControl\Active", ServiceControlSettings.Active);
             Assert.Equal(@"SOFTWARE\ValdaRix\QueryMove\Settings\Version", QueryMove.Version);
+            Assert.Equal(@"SOFTWARE\ValdaRix\PacsCube\Settings\DCSTask\ConfigBackup\DiscPassword", ConfigBackupSettings.DiscPassword);
             Assert.Equal(@"Software\eFilm Medical\eFilm\Settings\AE Title", eFilm.AETitle);
             Assert.Equal("Active", PacsCubeOptionShortNames.ACTIVE);
         }

@@ -97,7 +97,8 @@ namespace ValdaRix.Config.Options
                 subKeyPath = keyPath + "\\" + subKeyName;
                 // Subkeys are loaded first, so options of deeper keys come before those of their
                 // parent in the list.
-                RecursiveLoadRegistryKeys(GetRootLocalMachineRegistryKey().OpenSubKey(subKeyPath));
+                using (var subKey = GetRootLocalMachineRegistryKey().OpenSubKey(subKeyPath))
+                    RecursiveLoadRegistryKeys(subKey);
             }
 
             RegistryOption option;
@@ -256,9 +257,10 @@ namespace ValdaRix.Config.Options
             string regKey;
             try
             {
-                // The target key is the first cached option of this section, so the section must
-                // already exist; a new option can only be added to a known section.
-                regKey = _options.First(o => o.SectionName.EqualsIgnoreCase(sectionName)).RegistryKey;
+                // The target key is the first cached option of this section, or of the key whose
+                // path is given, so the section must already exist; a new option can only be
+                // added to a known section.
+                regKey = _options.First(o => o.SectionName.EqualsIgnoreCase(sectionName) || o.RegistryKey == sectionName).RegistryKey;
             }
             catch (InvalidOperationException)
             {
@@ -303,9 +305,9 @@ namespace ValdaRix.Config.Options
                 }
 
                 // keep the cache in sync
-                if (_options.Exists(o => o.SectionName.EqualsIgnoreCase(sectionName) && o.OptionName.EqualsIgnoreCase(optionName)))
+                if (_options.Exists(o => o.RegistryKey == regKey && o.OptionName.EqualsIgnoreCase(optionName)))
                 {
-                    var option = _options.First(o => o.SectionName.EqualsIgnoreCase(sectionName) && o.OptionName.EqualsIgnoreCase(optionName));
+                    var option = _options.First(o => o.RegistryKey == regKey && o.OptionName.EqualsIgnoreCase(optionName));
                     option.Value = optionValue;
                 }
                 else
@@ -325,9 +327,9 @@ namespace ValdaRix.Config.Options
         {
             foreach (var option in _options)
             {
-                // Writes every cached option back, including values added by ImportFromXml that
-                // exist only in memory.
-                SetOption(option.SectionName, option.OptionName, option.Value);
+                // Writes every cached option back to its own key, including values added by
+                // ImportFromXml that exist only in memory.
+                SetOption(option.RegistryKey, option.OptionName, option.Value);
             }
         }
         
@@ -425,9 +427,10 @@ namespace ValdaRix.Config.Options
                         var optionName = settingsElement.Element("name").Value;
                         var valueElement = settingsElement.Element("value").Value;
                         var valueType = settingsElement.Element("value").Attribute("type").Value;
-                        if (_options.Exists(o => o.SectionName == sectionName && o.OptionName == optionName))
+                        // The namespace names the option's own key, as it does for a new option below
+                        if (_options.Exists(o => o.Namespace.EqualsIgnoreCase(nameSpace) && o.OptionName.EqualsIgnoreCase(optionName)))
                         {
-                            var option = _options.First(r => r.SectionName == sectionName && r.OptionName == optionName);
+                            var option = _options.First(r => r.Namespace.EqualsIgnoreCase(nameSpace) && r.OptionName.EqualsIgnoreCase(optionName));
                             // Import changes only the cache; nothing reaches the registry until
                             // Save or SetOption.
                             option.Value = DeserializeOptionValue(valueElement, Type.GetType("System." + valueType));

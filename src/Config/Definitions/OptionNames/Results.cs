@@ -390,7 +390,7 @@ namespace ValdaRix.Config.Definitions.OptionNames
         public static readonly string SleepInterval = FULL_REG_KEY + @"\" + PacsCubeOptionShortNames.SLEEP_INTERVAL;
         public static readonly string TimerInterval = FULL_REG_KEY + @"\" + PacsCubeOptionShortNames.TIMER_INTERVAL;
         public static readonly string EncryptDisc = FULL_REG_KEY + @"\" + PacsCubeOptionShortNames.ENCRYPT_DISC;
-        public static readonly string DiscPassword = FULL_REG_KEY + @"\" + PacsCubeOptionShortNames.ENCRYPT_DISC;
+        public static readonly string DiscPassword = FULL_REG_KEY + @"\" + PacsCubeOptionShortNames.DISC_PASSWORD;
         public static readonly string MySQLBinFolder = FULL_REG_KEY + @"\" + PacsCubeOptionShortNames.MYSQL_BIN_FOLDER;
         public static readonly string SmartLineBaseTemplateFolder = FULL_REG_KEY + @"\" + PacsCubeOptionShortNames.SMARTLINE_BASE_TEMPLATE_FOLDER;
         /// <summary>

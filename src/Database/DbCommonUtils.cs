@@ -3,6 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 
 namespace ValdaRix.Database
 {
@@ -11,6 +14,9 @@ namespace ValdaRix.Database
     // and accessing data providers
     public class DbCommonUtils
     {
+        // A section of a connection string ends at a ';' that is not inside a quoted or braced value
+        private static readonly Regex _connectionStringSection = new Regex(@"(?:[^;=]*=\s*(?:""(?:[^""]|"""")*""|'(?:[^']|'')*'|\{(?:[^}]|\}\})*\})|[^;])+");
+
         // OLD function for simple SQL language parsing (IMPORTANT old)
         // main goal: extract WHERE clause
         public static int SimpleParseSelectStatement(string sqlStatement, out string[] selectComponents,
@@ -209,8 +215,7 @@ namespace ValdaRix.Database
             switch (dbProvider)
             {
                 // dbProvider must be an invariant name matched exactly, with case kept. Any other
-                // value reaches no case, so status1 stays 0 and the result is success with an
-                // empty connection string.
+                // value fails with status -1 and an empty connection string.
                 case "MySql.Data.MySqlClient":
                     {
                         status1 = MySqlUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName, dbMinPoolSize, dbMaxPoolSize, dbConnectionTimeout);
@@ -236,6 +241,12 @@ namespace ValdaRix.Database
                         // Pool sizes reach only the MySQL builder. Only MySQL and SQL Server get
                         // the timeout, and only ODBC gets the driver.
                         status1 = SqlServerUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName, dbConnectionTimeout);
+                        break;
+                    }
+                default:
+                    {
+                        System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.BuildConnectionString <<< unknown dbProvider: {0}", dbProvider);
+                        status1 = -1;
                         break;
                     }
             }
@@ -304,6 +315,13 @@ namespace ValdaRix.Database
                         status1 = SqlServerUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName, out dbConnectionTimeout);
                         break;
                     }
+
+                default:
+                    {
+                        System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.ParseConnectionString <<< unknown dbProvider: {0}", dbProvider);
+                        status1 = -1;
+                        break;
+                    }
             }
 
             if (status1 != 0)
@@ -340,21 +358,22 @@ namespace ValdaRix.Database
                 // try parsing
                 try
                 {
-                    splittedSections = connectionString.Split(delimiterSections, StringSplitOptions.RemoveEmptyEntries);
+                    splittedSections = SplitConnectionString(connectionString);
 
-                    connParams = new Dictionary<string, string>();
+                    // keys ignore case, as the providers' own keys do
+                    connParams = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
                     foreach (string section in splittedSections)
                     {
                         if ((section != null) && (section != string.Empty))
                         {
-                            splittedParams = section.Split(delimiterParams);
-                            // Only the first '=' counts, so a value that contains '=' is cut
-                            // short, and "a=b=c" gives "b". A duplicate key makes Add throw, which
-                            // turns into status -2.
+                            splittedParams = section.Split(delimiterParams, 2);
+                            // The value runs from the first '=' to the end of the section, so
+                            // "a=b=c" gives "b=c", and it loses the quotes put around it. A
+                            // duplicate key makes Add throw, which turns into status -2.
                             if (splittedParams.Length > 1)
                             {
-                                connParams.Add(splittedParams[0], splittedParams[1]);
+                                connParams.Add(splittedParams[0], UnquoteConnectionStringValue(splittedParams[1]));
                             }
                         }
                     }
@@ -368,6 +387,34 @@ namespace ValdaRix.Database
 
             connectionParameters = connParams;
             return status;
+        }
+
+        // Internal function splitting a connection string into its sections
+        internal static string[] SplitConnectionString(string connectionString)
+        {
+            return _connectionStringSection.Matches(connectionString).Cast<Match>().Select(m => m.Value).ToArray();
+        }
+
+        // Internal function writing a connection string value the standard way (ODBC: in braces),
+        // quoted when it holds a delimiter, a quote or white space
+        internal static string QuoteConnectionStringValue(string value, bool useOdbcRules = false)
+        {
+            StringBuilder pair = new StringBuilder();
+            DbConnectionStringBuilder.AppendKeyValuePair(pair, "k", value, useOdbcRules);
+            return pair.ToString().Substring("k=".Length);
+        }
+
+        // Internal function reading a value that QuoteConnectionStringValue may have quoted (ODBC:
+        // braced): the quotes go, and a doubled quote inside stands for one
+        internal static string UnquoteConnectionStringValue(string value, bool useOdbcRules = false)
+        {
+            char first = useOdbcRules ? '{' : (value.StartsWith("'") ? '\'' : '"');
+            char last = useOdbcRules ? '}' : first;
+            if (value.Length > 1 && value[0] == first && value[value.Length - 1] == last)
+            {
+                return value.Substring(1, value.Length - 2).Replace(new string(last, 2), last.ToString());
+            }
+            return value;
         }
 
         // END connection string functions
@@ -506,9 +553,9 @@ namespace ValdaRix.Database
 
                     DbDataAdapter MyDataAdapter = Factory.CreateDataAdapter();
                     MyDataAdapter.SelectCommand = MyCommand;
-                    // Assigning a new table changes only the local variable, so with a null
-                    // argument the caller never sees the filled data.
-                    if (MyDataTable == null) MyDataTable = new DataTable();
+                    // A null table could not hand the filled data back to the caller, so it fails
+                    // before the query runs.
+                    if (MyDataTable == null) throw new ArgumentNullException("MyDataTable");
                     // Fill appends rows to MyDataTable and adds columns that are missing. Rows
                     // already in the table are kept.
                     MyDataAdapter.Fill(MyDataTable);

@@ -46,6 +46,11 @@ namespace ValdaRix.Database
             }
             else
             {
+                // a value that holds a delimiter or a quote is quoted, so it can't add or override parameters
+                dbServer = DbCommonUtils.QuoteConnectionStringValue(dbServer);
+                dbName = DbCommonUtils.QuoteConnectionStringValue(dbName);
+                dbUser = DbCommonUtils.QuoteConnectionStringValue(dbUser);
+                dbPassword = DbCommonUtils.QuoteConnectionStringValue(dbPassword);
                 // build connection string, with the port only when a custom one is given
                 connectionString = string.Format("{0}={1};", _connectionParameterServer, dbServer);
                 if (dbPort != 0)
@@ -102,9 +107,14 @@ namespace ValdaRix.Database
             {
                 System.Console.WriteLine("ValdaRix.Database.MySqlUtils.ParseConnectionString <<< ParseConnectionStringParameters failed, status: {0}", status);
             }
+            else if (connectionStringParameters.Count == 0)
+            {
+                System.Console.WriteLine("ValdaRix.Database.MySqlUtils.ParseConnectionString <<< invalid connectionStringParameters is empty");
+                status = -1;
+            }
             else
             {
-                // keys are matched exactly as written; a number that is not valid reads as 0
+                // keys are matched ignoring case; a number that is not valid reads as 0
                 if (connectionStringParameters.TryGetValue(_connectionParameterServer, out value)) dbServer = value;
                 if (connectionStringParameters.TryGetValue(_connectionParameterPort, out value)) Int32.TryParse(value, out dbPort);
                 if (connectionStringParameters.TryGetValue(_connectionParameterDatabase, out value)) dbName = value;

@@ -43,6 +43,11 @@ namespace ValdaRix.Database
             }
             else
             {
+                // a value that holds a delimiter or a quote is quoted, so it can't add or override parameters
+                dbServer = DbCommonUtils.QuoteConnectionStringValue(dbServer, true);
+                dbName = DbCommonUtils.QuoteConnectionStringValue(dbName, true);
+                dbUser = DbCommonUtils.QuoteConnectionStringValue(dbUser, true);
+                dbPassword = DbCommonUtils.QuoteConnectionStringValue(dbPassword, true);
                 // build connection string, with the port only when a custom one is given
                 connectionString = string.Format("{0}={1};{2}={3};", _connectionParameterDriver, dbDriver, _connectionParameterServer, dbServer);
                 if (dbPort != 0)
@@ -90,15 +95,21 @@ namespace ValdaRix.Database
             {
                 System.Console.WriteLine("ValdaRix.Database.OdbcUtils.ParseConnectionString <<< ParseConnectionStringParameters failed, status: {0}", status);
             }
+            else if (connectionStringParameters.Count == 0)
+            {
+                System.Console.WriteLine("ValdaRix.Database.OdbcUtils.ParseConnectionString <<< invalid connectionStringParameters is empty");
+                status = -1;
+            }
             else
             {
-                // keys are matched exactly as written; a port that is not valid reads as 0
+                // keys are matched ignoring case; a port that is not valid reads as 0; the driver
+                // keeps its braces, as the OdbcDriverNames do, and other values lose theirs
                 if (connectionStringParameters.TryGetValue(_connectionParameterDriver, out value)) dbDriver = value;
-                if (connectionStringParameters.TryGetValue(_connectionParameterServer, out value)) dbServer = value;
+                if (connectionStringParameters.TryGetValue(_connectionParameterServer, out value)) dbServer = DbCommonUtils.UnquoteConnectionStringValue(value, true);
                 if (connectionStringParameters.TryGetValue(_connectionParameterPort, out value)) Int32.TryParse(value, out dbPort);
-                if (connectionStringParameters.TryGetValue(_connectionParameterDatabase, out value)) dbName = value;
-                if (connectionStringParameters.TryGetValue(_connectionParameterUser, out value)) dbUser = value;
-                if (connectionStringParameters.TryGetValue(_connectionParameterPassword, out value)) dbPassword = value;
+                if (connectionStringParameters.TryGetValue(_connectionParameterDatabase, out value)) dbName = DbCommonUtils.UnquoteConnectionStringValue(value, true);
+                if (connectionStringParameters.TryGetValue(_connectionParameterUser, out value)) dbUser = DbCommonUtils.UnquoteConnectionStringValue(value, true);
+                if (connectionStringParameters.TryGetValue(_connectionParameterPassword, out value)) dbPassword = DbCommonUtils.UnquoteConnectionStringValue(value, true);
             }
 
             return status;

@@ -95,6 +95,9 @@ namespace ValdaRix.Database
                     );
 
                 string sectionAuthenticationParam = null;
+                // a value that holds a delimiter or a quote is quoted, so it can't add or override parameters
+                dbUser = DbCommonUtils.QuoteConnectionStringValue(dbUser);
+                dbPassword = DbCommonUtils.QuoteConnectionStringValue(dbPassword);
                 // Only this branch is reachable, because an empty dbUser already failed above, so
                 // the UID/PWD pair is always added.
                 if (!String.IsNullOrEmpty(dbUser))
@@ -131,8 +134,8 @@ namespace ValdaRix.Database
         // extracting parameters --> key, value pairs in a dictionary
         internal static int ParseConnectionStringParameters(string connectionString, out Dictionary<string, string> connectionParameters)
         {
-            // This differs from DbCommonUtils.ParseConnectionStringParameters: a section holding
-            // more than one '=' goes to the TNS regex instead of keeping only its first pair.
+            // This differs from DbCommonUtils.ParseConnectionStringParameters: a section whose
+            // value starts with '(' goes to the TNS regex instead of being kept as one pair.
             char[] delimiterSections = { ';' };
             char[] delimiterParams = { '=' };
             int status = 0;
@@ -151,22 +154,24 @@ namespace ValdaRix.Database
                 // try parsing
                 try
                 {
-                    splittedSections = connectionString.Split(delimiterSections, StringSplitOptions.RemoveEmptyEntries);
+                    splittedSections = DbCommonUtils.SplitConnectionString(connectionString);
 
-                    connParams = new Dictionary<string, string>();
+                    // keys ignore case, as Oracle's own keys do
+                    connParams = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 
                     foreach (string section in splittedSections)
                     {
                         if ((section != null) && (section != string.Empty))
                         {
-                            splittedParams = section.Split(delimiterParams);
-                            // A plain "KEY=VALUE" section becomes one entry. A repeated key makes
-                            // Add throw, and the catch below turns that into status -2.
-                            if (splittedParams.Length == 2)
+                            splittedParams = section.Split(delimiterParams, 2);
+                            // A plain "KEY=VALUE" section becomes one entry, its value taken whole
+                            // and unquoted. A repeated key makes Add throw, and the catch below
+                            // turns that into status -2.
+                            if (splittedParams.Length == 2 && !splittedParams[1].TrimStart().StartsWith("("))
                             {
-                                connParams.Add(splittedParams[0], splittedParams[1]);
+                                connParams.Add(splittedParams[0], DbCommonUtils.UnquoteConnectionStringValue(splittedParams[1]));
                             }
-                            else if (splittedParams.Length > 2)
+                            else if (splittedParams.Length == 2)
                             {
                                 // The balancing groups push "Open" on each '(' and pop it into
                                 // "Settings" on each ')'. Each Settings capture is the text
@@ -179,16 +184,16 @@ namespace ValdaRix.Database
                                 {
                                     foreach (Capture set in match.Groups["Settings"].Captures)
                                     {
-                                        // split[1] throws when a capture has no '='. That
-                                        // exception is also caught below and reported as -2.
+                                        // A capture with nothing after its '=' reads as an empty value.
                                         var split = set.Value.Split(new char[] { '=' }, StringSplitOptions.RemoveEmptyEntries);
                                         string left = split[0].Trim();
-                                        string right = split[1].Trim();
+                                        string right = split.Length > 1 ? split[1].Trim() : string.Empty;
 
                                         // Captures that still hold nested parentheses, such as
                                         // ADDRESS=(...), are skipped, so only leaf settings like
-                                        // HOST=db1 or PORT=1521 are kept.
-                                        if (!right.Contains("("))
+                                        // HOST=db1 or PORT=1521 are kept; of a repeated one, such
+                                        // as the HOST of each address in a list, the first.
+                                        if (!right.Contains("(") && !connParams.ContainsKey(left))
                                         {
                                             connParams.Add(left, right);
                                         }
@@ -245,12 +250,11 @@ namespace ValdaRix.Database
                 }
                 else
                 {
-                    // An empty dictionary still gives status 0 here, because status1 is 0 in this
-                    // branch.
+                    // a string that gives no parameters fails
                     if ((connectionStringParameters == null) || (connectionStringParameters.Count == 0))
                     {
                         System.Console.WriteLine("ValdaRix.Database.OracleUtils.ParseConnectionString <<< invalid connectionStringParameters is null or empty");
-                        status = status1;
+                        status = -1;
                     }
                     else
                     {

@@ -58,6 +58,11 @@ namespace ValdaRix.Database
             }
             else
             {
+                // a value that holds a delimiter or a quote is quoted, so it can't add or override parameters
+                dbServer = DbCommonUtils.QuoteConnectionStringValue(dbServer);
+                dbName = DbCommonUtils.QuoteConnectionStringValue(dbName);
+                dbUser = DbCommonUtils.QuoteConnectionStringValue(dbUser);
+                dbPassword = DbCommonUtils.QuoteConnectionStringValue(dbPassword);
                 // build connection string
                 if (dbPort == 0)
                 {
@@ -147,20 +152,19 @@ namespace ValdaRix.Database
                 }
                 else
                 {
-                    // This branch sets status to status1, which is 0 here, so a string that gives
-                    // no key/value pairs still reports success with every out value left empty.
+                    // a string that gives no key/value pairs fails
                     if ((connectionStringParameters == null) || (connectionStringParameters.Count == 0))
                     {
                         System.Console.WriteLine("ValdaRix.Database.PostgreUtils.ParseConnectionString <<< invalid connectionStringParameters is null or empty");
-                        status = status1;
+                        status = -1;
                     }
                     else
                     {
                         // extract DB server name
                         if (connectionStringParameters.ContainsKey(PostgreUtils._connectionParameterServer))
                         {
-                            // Keys are matched exactly as written, with case and spaces kept, so
-                            // "server=" or " Server=" would not be found.
+                            // Keys are matched ignoring case but with spaces kept, so " Server="
+                            // would not be found.
                             dbServer = connectionStringParameters[PostgreUtils._connectionParameterServer];
                         }
 

@@ -48,6 +48,11 @@ namespace ValdaRix.Database
                 {
                     dbServer += _connectionParameterPortDelimiter + dbPort.ToString();
                 }
+                // a value that holds a delimiter or a quote is quoted, so it can't add or override parameters
+                dbServer = DbCommonUtils.QuoteConnectionStringValue(dbServer);
+                dbName = DbCommonUtils.QuoteConnectionStringValue(dbName);
+                dbUser = DbCommonUtils.QuoteConnectionStringValue(dbUser);
+                dbPassword = DbCommonUtils.QuoteConnectionStringValue(dbPassword);
                 connectionString = string.Format("{0}={1};{2}={3};{4}={5};{6}={7};{8}={9};",
                                         _connectionParameterServer,
                                         dbServer,
@@ -93,9 +98,14 @@ namespace ValdaRix.Database
             {
                 System.Console.WriteLine("ValdaRix.Database.SqlServerUtils.ParseConnectionString <<< ParseConnectionStringParameters failed, status: {0}", status);
             }
+            else if (connectionStringParameters.Count == 0)
+            {
+                System.Console.WriteLine("ValdaRix.Database.SqlServerUtils.ParseConnectionString <<< invalid connectionStringParameters is empty");
+                status = -1;
+            }
             else
             {
-                // keys are matched exactly as written; a number that is not valid reads as 0
+                // keys are matched ignoring case; a number that is not valid reads as 0
                 if (connectionStringParameters.TryGetValue(_connectionParameterServer, out value))
                 {
                     string[] serverAndPort = value.Split(_connectionParameterPortDelimiter);

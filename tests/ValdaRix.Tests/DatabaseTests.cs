@@ -39,6 +39,11 @@ namespace ValdaRix.Tests
             bool pools = provider == DataProviderNames.MySql;
             Assert.Equal(new[] { pools ? 2 : 0, pools ? 50 : 400 }, new[] { minPool, maxPool });
             Assert.Equal(pools || provider == DataProviderNames.SqlClient ? 15 : 30, timeout);
+
+            // a user and password that hold the delimiters come back whole
+            Assert.Equal(0, DbCommonUtils.BuildConnectionString(out built, provider, OdbcDriverNames.MySql_51, "db1", 5433, "cu=be", "se;cr=et", "pacs"));
+            Assert.Equal(0, DbCommonUtils.ParseConnectionString(built, provider, out driver, out server, out port, out user, out password, out name, out minPool, out maxPool, out timeout));
+            Assert.Equal(new[] { "cu=be", "se;cr=et" }, new[] { user, password });
         }
 
         [Theory]
@@ -59,8 +64,8 @@ namespace ValdaRix.Tests
         public void ConnectionStringRules()
         {
             string built;
-            // an unknown provider builds nothing, yet reports success
-            Assert.Equal(0, DbCommonUtils.BuildConnectionString(out built, "mysql.data.mysqlclient", dbUser: "cube"));
+            // an unknown provider builds nothing, and fails
+            Assert.Equal(-1, DbCommonUtils.BuildConnectionString(out built, "mysql.data.mysqlclient", dbUser: "cube"));
             Assert.Equal("", built);
             // an empty server is localhost, and port 0 leaves the port out
             Assert.Equal("Server=localhost;Database=pacs;User Id=cube;Password=;", DbCommonUtils.GetConnectionString(DataProviderNames.PostgreSql, dbUser: "cube", dbName: "pacs"));

@@ -1049,14 +1049,14 @@ namespace ValdaRix.Config
 				//---------------------------------------------------------------------------
 				if (sValType == typeof(Int32).Name)
 				{
-					Int32 l = (Int32)OptionValue;
+					Int32 nVal = (Int32)OptionValue;
 					if (bOptionExists)
 					{
-						m_Options[OptionName] = l;
+						m_Options[OptionName] = nVal;
 					}
 					else
 					{
-						m_Options.Add(OptionName, l);
+						m_Options.Add(OptionName, nVal);
 					}
 					return;
 				}

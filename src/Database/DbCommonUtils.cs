@@ -206,7 +206,7 @@ namespace ValdaRix.Database
                                                 string dbUser = "", string dbPassword = "", string dbName = "", int dbMinPoolSize = 0, int dbMaxPoolSize = 400, int dbConnectionTimeout = 30)
         {
             int status = 0;
-            int status1 = 0;
+            int providerStatus = 0;
 
             // initialize out param
             connectionString = string.Empty;
@@ -218,44 +218,44 @@ namespace ValdaRix.Database
                 // value fails with status -1 and an empty connection string.
                 case "MySql.Data.MySqlClient":
                     {
-                        status1 = MySqlUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName, dbMinPoolSize, dbMaxPoolSize, dbConnectionTimeout);
+                        providerStatus = MySqlUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName, dbMinPoolSize, dbMaxPoolSize, dbConnectionTimeout);
                         break;
                     }
                 case "System.Data.Odbc":
                     {
-                        status1 = OdbcUtils.BuildConnectionString(out connectionString, dbDriver, dbServer, dbPort, dbUser, dbPassword, dbName);
+                        providerStatus = OdbcUtils.BuildConnectionString(out connectionString, dbDriver, dbServer, dbPort, dbUser, dbPassword, dbName);
                         break;
                     }
                 case "System.Data.OracleClient":
                     {
-                        status1 = OracleUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName);
+                        providerStatus = OracleUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName);
                         break;
                     }
                 case "Npgsql":
                     {
-                        status1 = PostgreUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName);
+                        providerStatus = PostgreUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName);
                         break;
                     }
                 case "System.Data.SqlClient":
                     {
                         // Pool sizes reach only the MySQL builder. Only MySQL and SQL Server get
                         // the timeout, and only ODBC gets the driver.
-                        status1 = SqlServerUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName, dbConnectionTimeout);
+                        providerStatus = SqlServerUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName, dbConnectionTimeout);
                         break;
                     }
                 default:
                     {
                         System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.BuildConnectionString <<< unknown dbProvider: {0}", dbProvider);
-                        status1 = -1;
+                        providerStatus = -1;
                         break;
                     }
             }
 
-            if (status1 != 0)
+            if (providerStatus != 0)
             {
-                System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.BuildConnectionString <<< <class>.BuildConnectionString failed, status: {0}", status1);
+                System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.BuildConnectionString <<< <class>.BuildConnectionString failed, status: {0}", providerStatus);
                 connectionString = string.Empty;
-                status = status1;
+                status = providerStatus;
             }
 
             return status;
@@ -267,7 +267,7 @@ namespace ValdaRix.Database
                                                 out string dbUser, out string dbPassword, out string dbName, out int dbMinPoolSize, out int dbMaxPoolSize, out int dbConnectionTimeout)
         {
             int status = 0;
-            int status1 = 0;
+            int providerStatus = 0;
 
             // initialize DB connection parameters
             dbDriver = string.Empty;
@@ -288,49 +288,49 @@ namespace ValdaRix.Database
             {
                 case "MySql.Data.MySqlClient":
                     {
-                        status1 = MySqlUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName, out dbMinPoolSize, out dbMaxPoolSize, out dbConnectionTimeout);
+                        providerStatus = MySqlUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName, out dbMinPoolSize, out dbMaxPoolSize, out dbConnectionTimeout);
 
                         break;
                     }
                 case "System.Data.Odbc":
                     {
-                        status1 = OdbcUtils.ParseConnectionString(connectionString, out dbDriver, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
+                        providerStatus = OdbcUtils.ParseConnectionString(connectionString, out dbDriver, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
                         break;
                     }
 
                 case "System.Data.OracleClient":
                     {
-                        status1 = OracleUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
+                        providerStatus = OracleUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
                         break;
                     }
 
                 case "Npgsql":
                     {
-                        status1 = PostgreUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
+                        providerStatus = PostgreUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
                         break;
                     }
 
                 case "System.Data.SqlClient":
                     {
-                        status1 = SqlServerUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName, out dbConnectionTimeout);
+                        providerStatus = SqlServerUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName, out dbConnectionTimeout);
                         break;
                     }
 
                 default:
                     {
                         System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.ParseConnectionString <<< unknown dbProvider: {0}", dbProvider);
-                        status1 = -1;
+                        providerStatus = -1;
                         break;
                     }
             }
 
-            if (status1 != 0)
+            if (providerStatus != 0)
             {
-                System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.ParseConnectionString <<< <class>.ParseConnectionString failed, status: {0}", status1);
+                System.Console.WriteLine("ValdaRix.Database.DbCommonUtils.ParseConnectionString <<< <class>.ParseConnectionString failed, status: {0}", providerStatus);
                 // This only clears the local copy of the argument; the caller's string does not
                 // change.
                 connectionString = string.Empty;
-                status = status1;
+                status = providerStatus;
             }
 
             return status;

@@ -223,7 +223,7 @@ namespace ValdaRix.Database
         public static int ParseConnectionString(string connectionString, out string dbServer, out int dbPort, out string dbUser, out string dbPassword, out string dbName)
         {
             int status = 0;
-            int status1 = 0;
+            int parseStatus = 0;
             Dictionary<string, string> connectionStringParameters = null;
 
             // initialize out params
@@ -242,11 +242,11 @@ namespace ValdaRix.Database
             else
             {
                 // split connection string
-                status1 = ParseConnectionStringParameters(connectionString, out connectionStringParameters);
-                if (status1 != 0)
+                parseStatus = ParseConnectionStringParameters(connectionString, out connectionStringParameters);
+                if (parseStatus != 0)
                 {
-                    System.Console.WriteLine("ValdaRix.Database.OracleUtils.ParseConnectionString <<< ParseConnectionStringParameters failed, status: {0}", status1);
-                    status = status1;
+                    System.Console.WriteLine("ValdaRix.Database.OracleUtils.ParseConnectionString <<< ParseConnectionStringParameters failed, status: {0}", parseStatus);
+                    status = parseStatus;
                 }
                 else
                 {

@@ -38,19 +38,19 @@ namespace ValdaRix.Database
         public static string BuildExactMultiValueStringCondition(StringCollection col, string ColumnName, string TableName, bool IncludeValues)
         {
             string condition = "";
-            string operat = "";
+            string notOperator = "";
 
             if (!IncludeValues)
-                operat = "NOT";
+                notOperator = "NOT";
 
             // A null or empty collection gives "", which adds no condition at all. It does not
             // produce an always-false IN ().
             if ((col != null) && (col.Count > 0))
             {
                 if (!String.IsNullOrEmpty(TableName))
-                    condition = String.Format(" AND `{0}`.`{1}` {2} IN (", TableName, ColumnName, operat);
+                    condition = String.Format(" AND `{0}`.`{1}` {2} IN (", TableName, ColumnName, notOperator);
                 else
-                    condition = String.Format(" AND `{0}` {1} IN (", ColumnName, operat);
+                    condition = String.Format(" AND `{0}` {1} IN (", ColumnName, notOperator);
 
                 int Count = col.Count;
                 for (int i = 0; i < Count; i++)
@@ -104,17 +104,17 @@ namespace ValdaRix.Database
         public static string BuildExactMultiValueIntegerCondition(List<int> IntegerList, string ColumnName, string TableName, bool IncludeValues)
         {
             string condition = "";
-            string operat = "";
+            string notOperator = "";
 
             if (!IncludeValues)
-                operat = "NOT";
+                notOperator = "NOT";
 
             if ((IntegerList != null) && (IntegerList.Count > 0))
             {
                 if (!String.IsNullOrEmpty(TableName))
-                    condition = String.Format(" AND `{0}`.`{1}` {2} IN (", TableName, ColumnName, operat);
+                    condition = String.Format(" AND `{0}`.`{1}` {2} IN (", TableName, ColumnName, notOperator);
                 else
-                    condition = String.Format(" AND `{0}` {1} IN (", ColumnName, operat);
+                    condition = String.Format(" AND `{0}` {1} IN (", ColumnName, notOperator);
 
                 int Count = IntegerList.Count;
                 for (int i = 0; i < Count; i++)

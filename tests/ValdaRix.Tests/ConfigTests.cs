@@ -111,7 +111,7 @@ namespace ValdaRix.Tests
         }
 
         [Fact]
-        public void RegistryOptionsRejectsUnknown_sectionTypeAndFile()
+        public void RegistryOptionsRejectsUnknownSectionTypeAndFile()
         {
             var options = new RegistryOptions();
             object value;

@@ -22,7 +22,7 @@ namespace ValdaRix.Config.Options
 
     /// <summary>
     /// COM clients reach this wrapper through late-bound dispatch; every call is passed to the
-    /// repository held in _o, so a null repository fails on first use.
+    /// repository held in _repository, so a null repository fails on first use.
     /// </summary>
     [ClassInterface(ClassInterfaceType.AutoDispatch)]
     [ComVisible(true)]
@@ -30,12 +30,12 @@ namespace ValdaRix.Config.Options
     {
 
         // Private Fields
-        private IOptionRepository _o;
+        private IOptionRepository _repository;
 
         // Public Constructors
         public OptionService(IOptionRepository repository)
         {
-            _o = repository;
+            _repository = repository;
         }
 
         // Public Members
@@ -44,7 +44,7 @@ namespace ValdaRix.Config.Options
         {
             // Replaces the backing repository; later calls read and write only the new one, with
             // nothing copied across.
-            _o = repository;
+            _repository = repository;
         }
 
         [ComVisible(true)]
@@ -53,7 +53,7 @@ namespace ValdaRix.Config.Options
             object o;
             // Turns a missing option into an ArgumentException that names both the option and the
             // section, for callers that cannot test a bool result.
-            if (!_o.TryGetOption(sectionName, optionName, out o))
+            if (!_repository.TryGetOption(sectionName, optionName, out o))
             {
                 throw new ArgumentException(string.Format("Option {0} for product {1} not found.", optionName, sectionName));
             }
@@ -65,32 +65,32 @@ namespace ValdaRix.Config.Options
         {
             // Same lookup as GetOption, but a miss returns false and a null value instead of
             // throwing.
-            return _o.TryGetOption(sectionName, optionName, out optionValue);
+            return _repository.TryGetOption(sectionName, optionName, out optionValue);
         }
 
 
         [ComVisible(true)]
         public void SetOption(string sectionName, string optionName, object optionValue)
         {
-            _o.SetOption(sectionName, optionName, optionValue);
+            _repository.SetOption(sectionName, optionName, optionValue);
         }
 
         [ComVisible(true)]
         public void ExportToXml(string filePath)
         {
-            _o.ExportToXml(filePath);
+            _repository.ExportToXml(filePath);
         }
 
         [ComVisible(true)]
         public void ImportFromXml(string filePath)
         {
-            _o.ImportFromXml(filePath);
+            _repository.ImportFromXml(filePath);
         }
 
         [ComVisible(true)]
         public void Save()
         {
-            _o.Save();
+            _repository.Save();
         }
     }
 }

@@ -352,12 +352,12 @@ namespace ValdaRix.Config.Options
             //                <options>
 
 
-            var selectionNamespaces = (from o in _options
+            var sectionNamespaces = (from o in _options
                                        select new { o.SectionName, o.Namespace }).Distinct();
 
             var valdaRixNode = new XElement("valdarix");
             var optionsNode = new XElement("options");
-            foreach (var section in selectionNamespaces)
+            foreach (var section in sectionNamespaces)
             {
                 var sectionNode = new XElement("section", new XAttribute("name", section.SectionName),
                                                           new XAttribute("namespace", section.Namespace));
@@ -425,7 +425,7 @@ namespace ValdaRix.Config.Options
                     {
 
                         var optionName = settingsElement.Element("name").Value;
-                        var valueElement = settingsElement.Element("value").Value;
+                        var valueText = settingsElement.Element("value").Value;
                         var valueType = settingsElement.Element("value").Attribute("type").Value;
                         // The namespace names the option's own key, as it does for a new option below
                         if (_options.Exists(o => o.Namespace.EqualsIgnoreCase(nameSpace) && o.OptionName.EqualsIgnoreCase(optionName)))
@@ -433,7 +433,7 @@ namespace ValdaRix.Config.Options
                             var option = _options.First(r => r.Namespace.EqualsIgnoreCase(nameSpace) && r.OptionName.EqualsIgnoreCase(optionName));
                             // Import changes only the cache; nothing reaches the registry until
                             // Save or SetOption.
-                            option.Value = DeserializeOptionValue(valueElement, Type.GetType("System." + valueType));
+                            option.Value = DeserializeOptionValue(valueText, Type.GetType("System." + valueType));
                         }
                         else
                         {
@@ -441,7 +441,7 @@ namespace ValdaRix.Config.Options
                                                 {
                                                     SectionName = sectionName,
                                                     OptionName = optionName,
-                                                    Value = DeserializeOptionValue(valueElement, Type.GetType("System." + valueType)),
+                                                    Value = DeserializeOptionValue(valueText, Type.GetType("System." + valueType)),
                                                     Type = Type.GetType("System." + valueType),
                                                     Namespace = nameSpace,
                                                     RegistryKey = GetRegKeyFromNamespace(nameSpace)

@@ -35,7 +35,7 @@ namespace ValdaRix.Database.PacsCubeTables
 		/// </summary>
 		public static System.Type GetType(string ColumnName)
 		{
-			System.Type r = typeof(string);
+			System.Type returnType = typeof(string);
 
 			// The switch matches names exactly and case-sensitively. Any column not listed,
 			// including one spelt with different case, falls through to string.
@@ -52,17 +52,17 @@ namespace ValdaRix.Database.PacsCubeTables
 				case CStoreOut:
 				case StorageCommit:
 				case Verify:
-					r = typeof(short);
+					returnType = typeof(short);
 					break;
 				case ServerID:
-					r = typeof(int);
+					returnType = typeof(int);
 					break;
 				default:
-					r = typeof(string);
+					returnType = typeof(string);
 					break;
 			}
 
-		    return r;
+		    return returnType;
 		}        
     }
 

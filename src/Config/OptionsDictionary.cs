@@ -113,8 +113,7 @@ namespace ValdaRix.Config
 				}
 				else
 				{
-					Exception ex = new Exception("PrefixLevel cannot be set after a data load has occured.");
-					throw ex;
+					throw new Exception("PrefixLevel cannot be set after a data load has occured.");
 				}
 			}
 		}
@@ -174,8 +173,7 @@ namespace ValdaRix.Config
 					return m_Options.GetByIndex(OptionIndex);
 				}
 				string msg = string.Format("Index {0} is out of range. Maximum index is {1}.", OptionIndex, m_Options.Count - 1);
-				Exception ex = new Exception(msg);
-				throw ex;
+				throw new Exception(msg);
 			}
 			set
 			{
@@ -195,8 +193,7 @@ namespace ValdaRix.Config
 			else
 			{
 				string msg = string.Format("Option '{0}' does not exist.", OptionFullName);
-				Exception ex = new Exception(msg);
-				throw ex;
+				throw new Exception(msg);
 			}
 		}
 
@@ -215,8 +212,7 @@ namespace ValdaRix.Config
 			else
 			{
 				string msg = string.Format("Option '{0}' does not exist.", OptionFullName);
-				Exception ex = new Exception(msg);
-				throw ex;
+				throw new Exception(msg);
 			}
 			return sVal;
 		}
@@ -233,8 +229,7 @@ namespace ValdaRix.Config
 			else
 			{
 				string msg = string.Format("Option '{0}' does not exist.", OptionFullName);
-				Exception ex = new Exception(msg);
-				throw ex;
+				throw new Exception(msg);
 			}
 		}
 
@@ -255,15 +250,13 @@ namespace ValdaRix.Config
 				catch (Exception ex)
 				{
 					string sMsg = string.Format("Cannot convert to Int32 type. Item '{0}' = '{1}'. ", OptionFullName, m_Options[OptionFullName].ToString());
-					Exception NewEx = new Exception(sMsg, ex);
-					throw NewEx;
+					throw new Exception(sMsg, ex);
 				}
 			}
 			else
 			{
 				string sMsg = string.Format("Item '{0}' does not exist.", OptionFullName);
-				Exception NoItemEx = new Exception(sMsg);
-				throw NoItemEx;
+				throw new Exception(sMsg);
 			}
 			return val;
 		}
@@ -285,15 +278,13 @@ namespace ValdaRix.Config
 				catch (Exception ex)
 				{
 					string sMsg = string.Format("Cannot convert to Boolean type. Item '{0}' = '{1}'. ", OptionFullName, m_Options[OptionFullName].ToString());
-					Exception NewEx = new Exception(sMsg, ex);
-					throw NewEx;
+					throw new Exception(sMsg, ex);
 				}
 			}
 			else
 			{
 				string sMsg = string.Format("Item '{0}' does not exist.", OptionFullName);
-				Exception NoItemEx = new Exception(sMsg);
-				throw NoItemEx;
+				throw new Exception(sMsg);
 			}
 			return val;
 		}
@@ -476,8 +467,7 @@ namespace ValdaRix.Config
 				{
 					// Thrown only to reach the catch below; callers learn of it through
 					// LastException alone.
-					Exception ex = new Exception("Option not found in the Dictionary.");
-					throw ex;
+					throw new Exception("Option not found in the Dictionary.");
 				}
 			}
 			catch (Exception ex)

@@ -39,22 +39,15 @@ namespace ValdaRix.Config
 
 		public static int GetINIInteger(string sFilename,string sSection,string sKey,int nDefault)
 		{
-			int m_nReturn = nDefault;
-		
-			m_nReturn = GetPrivateProfileInt(sSection, // points to section name  
+			return GetPrivateProfileInt(sSection, // points to section name  
 				sKey,																					// points to key name 
 				nDefault,																					// returns default value 
 				sFilename														// points to initialization filename 
 				);
-
-			return m_nReturn;
 		}
 		
 		public static string GetINIString(string sFilename, string sSection, string sKey, string sDefault)
 		{
-			string sReturn = sDefault;
-
-
 			StringBuilder sTempString = new StringBuilder (INI_BUFFER_SIZE);
 
 			GetPrivateProfileString(sSection,							// points to section name  
@@ -65,10 +58,7 @@ namespace ValdaRix.Config
 				sFilename							// points to initialization filename  
 				);
 			// Trimmed, so spaces around the file's text or sDefault are dropped.
-			sReturn = sTempString.ToString();
-			sReturn = sReturn.Trim();
-
-			return sReturn;
+			return sTempString.ToString().Trim();
 		}
 
 		/// <summary>

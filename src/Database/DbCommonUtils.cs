@@ -340,7 +340,6 @@ namespace ValdaRix.Database
         // extracting parameters --> key, value pairs in a dictionary
         internal static int ParseConnectionStringParameters(string connectionString, out Dictionary<string, string> connectionParameters)
         {
-            char[] delimiterSections = { ';' };
             char[] delimiterParams = { '=' };
             int status = 0;
             Dictionary<string, string> connParams = null;
@@ -439,7 +438,7 @@ namespace ValdaRix.Database
 
         // BEGIN NonQuery related functions
 
-        // Function for executing statements NOT returning (SELECT) test or values
+        // Function for executing statements NOT returning (SELECT) text or values
         // UPDATE, INSERT, DELETE, etc.
 
         // Function executing a statement applying a given connection string
@@ -491,7 +490,6 @@ namespace ValdaRix.Database
         // applying a given existing connection
         public static int ExecuteNonQuery(string Sql, DbConnection MyConnection)
         {
-            int affectedRows = 0;
             DbCommand MyCommand;
 
             // The connection must already be open. It is not opened or closed here, and the
@@ -499,29 +497,24 @@ namespace ValdaRix.Database
             MyCommand = MyConnection.CreateCommand();
             MyCommand.CommandType = CommandType.Text;
             MyCommand.CommandText = Sql;
-            affectedRows = MyCommand.ExecuteNonQuery();
-
-            return affectedRows;
+            return MyCommand.ExecuteNonQuery();
         }
 
         // END NonQuery related functions
 
         // BEGIN DataReader related functions
 
-        // Function for retrieving test or values with SELECT statements
+        // Function for retrieving text or values with SELECT statements
         public static DbDataReader ExecuteDataReader(string Sql, DbConnection MyConnection)
         {
             DbCommand MyCommand;
-            DbDataReader MyDataReader;
 
             MyCommand = MyConnection.CreateCommand();
             MyCommand.CommandType = CommandType.Text;
             MyCommand.CommandText = Sql;
             // The caller owns the reader and must dispose it before the connection can run another
             // command on many providers.
-            MyDataReader = MyCommand.ExecuteReader();
-
-            return MyDataReader;
+            return MyCommand.ExecuteReader();
         }
 
         // END Datareader related functions

@@ -136,7 +136,6 @@ namespace ValdaRix.Database
         {
             // This differs from DbCommonUtils.ParseConnectionStringParameters: a section whose
             // value starts with '(' goes to the TNS regex instead of being kept as one pair.
-            char[] delimiterSections = { ';' };
             char[] delimiterParams = { '=' };
             int status = 0;
             Dictionary<string, string> connParams = null;
@@ -268,7 +267,7 @@ namespace ValdaRix.Database
                         }
 
                         // extract DB server port
-                        if (connectionStringParameters.ContainsKey((OracleUtils._connectionParameterPort)))
+                        if (connectionStringParameters.ContainsKey(OracleUtils._connectionParameterPort))
                         {
                             // A port that can't be parsed leaves dbPort at 0 and the status still
                             // says success.
@@ -288,7 +287,7 @@ namespace ValdaRix.Database
                         }
 
                         // extract DB password
-                        if (connectionStringParameters.ContainsKey((OracleUtils._connectionParameterPassword)))
+                        if (connectionStringParameters.ContainsKey(OracleUtils._connectionParameterPassword))
                         {
                             dbPassword = connectionStringParameters[OracleUtils._connectionParameterPassword];
                         }

@@ -437,7 +437,7 @@ namespace ValdaRix.Config.Options
                         }
                         else
                         {
-                            Option option = new RegistryOption
+                            var option = new RegistryOption
                                                 {
                                                     SectionName = sectionName,
                                                     OptionName = optionName,
@@ -446,7 +446,7 @@ namespace ValdaRix.Config.Options
                                                     Namespace = nameSpace,
                                                     RegistryKey = GetRegKeyFromNamespace(nameSpace)
                                                 };
-                            _options.Add((RegistryOption)option);
+                            _options.Add(option);
                         }
                     }
                 }
@@ -499,9 +499,9 @@ namespace ValdaRix.Config.Options
                 case RegistryValueKind.String:
                     var regValue = regKey.GetValue(valueName) as string;
                     if (String.Equals(regValue, "true", StringComparison.OrdinalIgnoreCase))
-                        value = (bool)true;
+                        value = true;
                     if (String.Equals(regValue, "false", StringComparison.OrdinalIgnoreCase))
-                        value = (bool)false;
+                        value = false;
                     break;
             }
             return value;
@@ -586,8 +586,7 @@ namespace ValdaRix.Config.Options
                 return new Guid(o.ToString());
 
             // Covers Int32, Boolean and String, using the current culture's conversion.
-            o = Convert.ChangeType(o, type);
-            return o;
+            return Convert.ChangeType(o, type);
         }
 
         private static string[] GetMultiStringArrayFromString(string multiString)

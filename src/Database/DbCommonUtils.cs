@@ -33,8 +33,8 @@ namespace ValdaRix.Database
             int startIndex = 0;
             int endIndex = 0;
             string componentSql = null;
-            int[] startIndexes = new int[5];
-            int[] componentLengths = new int[5];
+            int[] startIndexes = new int[SqlQueryConstants.ClauseTypeCount];
+            int[] componentLengths = new int[SqlQueryConstants.ClauseTypeCount];
             string[] components = null;
         
             // Lower case copy for matching the clause literals
@@ -44,10 +44,10 @@ namespace ValdaRix.Database
             // This method relies on the fact that both SELECT
             // and FROM lists are required, meaning the FROM
             // start will always be the end of the SELECT list.
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < SqlQueryConstants.ClauseTypeCount; i++)
                 startIndexes[i] = sqlLower.IndexOf(SqlQueryConstants.ClauseLiterals[i]);
         
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < SqlQueryConstants.ClauseTypeCount; i++)
             {
                 if (startIndexes[i] != -1)
                 {
@@ -57,7 +57,7 @@ namespace ValdaRix.Database
                     // Default to the end of the query string
                     endIndex = sqlLower.Length;
 
-                    for (int j = 0; j < 5; j++)
+                    for (int j = 0; j < SqlQueryConstants.ClauseTypeCount; j++)
                     {
                         // A clause ends where the nearest later clause literal begins. Since
                         // IndexOf finds only the first match, a clause word inside a string
@@ -216,27 +216,27 @@ namespace ValdaRix.Database
             {
                 // dbProvider must be an invariant name matched exactly, with case kept. Any other
                 // value fails with status -1 and an empty connection string.
-                case "MySql.Data.MySqlClient":
+                case DataProviderNames.MySql:
                     {
                         providerStatus = MySqlUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName, dbMinPoolSize, dbMaxPoolSize, dbConnectionTimeout);
                         break;
                     }
-                case "System.Data.Odbc":
+                case DataProviderNames.Odbc:
                     {
                         providerStatus = OdbcUtils.BuildConnectionString(out connectionString, dbDriver, dbServer, dbPort, dbUser, dbPassword, dbName);
                         break;
                     }
-                case "System.Data.OracleClient":
+                case DataProviderNames.Oracle:
                     {
                         providerStatus = OracleUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName);
                         break;
                     }
-                case "Npgsql":
+                case DataProviderNames.PostgreSql:
                     {
                         providerStatus = PostgreUtils.BuildConnectionString(out connectionString, dbServer, dbPort, dbUser, dbPassword, dbName);
                         break;
                     }
-                case "System.Data.SqlClient":
+                case DataProviderNames.SqlClient:
                     {
                         // Pool sizes reach only the MySQL builder. Only MySQL and SQL Server get
                         // the timeout, and only ODBC gets the driver.
@@ -286,31 +286,31 @@ namespace ValdaRix.Database
             // delegate to provider specific functions
             switch (dbProvider)
             {
-                case "MySql.Data.MySqlClient":
+                case DataProviderNames.MySql:
                     {
                         providerStatus = MySqlUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName, out dbMinPoolSize, out dbMaxPoolSize, out dbConnectionTimeout);
 
                         break;
                     }
-                case "System.Data.Odbc":
+                case DataProviderNames.Odbc:
                     {
                         providerStatus = OdbcUtils.ParseConnectionString(connectionString, out dbDriver, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
                         break;
                     }
 
-                case "System.Data.OracleClient":
+                case DataProviderNames.Oracle:
                     {
                         providerStatus = OracleUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
                         break;
                     }
 
-                case "Npgsql":
+                case DataProviderNames.PostgreSql:
                     {
                         providerStatus = PostgreUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName);
                         break;
                     }
 
-                case "System.Data.SqlClient":
+                case DataProviderNames.SqlClient:
                     {
                         providerStatus = SqlServerUtils.ParseConnectionString(connectionString, out dbServer, out dbPort, out dbUser, out dbPassword, out dbName, out dbConnectionTimeout);
                         break;

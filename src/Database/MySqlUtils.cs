@@ -94,14 +94,7 @@ namespace ValdaRix.Database
             dbMaxPoolSize = 400;
             dbConnectionTimeout = 30;
 
-            // check input params
-            if ((connectionString == null) || (connectionString == string.Empty))
-            {
-                System.Console.WriteLine("ValdaRix.Database.MySqlUtils.ParseConnectionString <<< invalid connectionString is null or empty");
-                return -1;
-            }
-
-            // split connection string
+            // split connection string; a null or empty one fails there with -1
             status = DbCommonUtils.ParseConnectionStringParameters(connectionString, out connectionStringParameters);
             if (status != 0)
             {

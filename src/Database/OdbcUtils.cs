@@ -82,14 +82,7 @@ namespace ValdaRix.Database
             dbPassword = string.Empty;
             dbName = string.Empty;
 
-            // check input params
-            if ((connectionString == null) || (connectionString == string.Empty))
-            {
-                System.Console.WriteLine("ValdaRix.Database.OdbcUtils.ParseConnectionString <<< invalid connectionString is null or empty");
-                return -1;
-            }
-
-            // split connection string
+            // split connection string; a null or empty one fails there with -1
             status = DbCommonUtils.ParseConnectionStringParameters(connectionString, out connectionStringParameters);
             if (status != 0)
             {

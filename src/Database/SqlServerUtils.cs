@@ -85,14 +85,7 @@ namespace ValdaRix.Database
             dbName = string.Empty;
             dbConnectionTimeout = 30;
 
-            // check input params
-            if ((connectionString == null) || (connectionString == string.Empty))
-            {
-                System.Console.WriteLine("ValdaRix.Database.SqlServerUtils.ParseConnectionString <<< invalid connectionString is null or empty");
-                return -1;
-            }
-
-            // split connection string
+            // split connection string; a null or empty one fails there with -1
             status = DbCommonUtils.ParseConnectionStringParameters(connectionString, out connectionStringParameters);
             if (status != 0)
             {
